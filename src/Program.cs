@@ -39,6 +39,47 @@ namespace UnturnedItemGenerator
     /// </summary>
     public string name="";
   }
+  public class Backpack
+  {
+    public int x=0;
+    public int y=0;
+    public float maxWeight=0;
+    public string name="";
+    /// <summary>
+    /// The x by y grid of Items that MainForm.loadInventory fills in the saved order.
+    /// </summary>
+    public Item[,] items;
+    public Backpack() {}
+    public Backpack(int x,int y)
+    {
+      this.x=x;
+      this.y=y;
+      items=new Item[x,y];
+    }
+  }
+  /// <summary>
+  /// One Steam account from loginusers.vdf, as MethodUtils.getUser fills it.
+  /// </summary>
+  public class UserInfo
+  {
+    public string communityID;
+    public string accountName;
+    public string personaName;
+    public string timestamp;
+  }
+  public class Vector3
+  {
+    public float x=0;
+    public float y=0;
+    public float z=0;
+    public Vector3() {}
+    public Vector3(float x,float y,float z)
+    {
+      this.x=x;
+      this.y=y;
+      this.z=z;
+    }
+  }
   #endregion
   static class Program
   {
