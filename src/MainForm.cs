@@ -13,7 +13,12 @@ namespace UnturnedItemGenerator
 {
   public class MainForm:Form
   {
-    const string gameKey=@"HKEY_CURRENT_USER\Software\Smartly Dressed Games\Unturned";
+    /// <summary>
+    /// The game's settings key, spelt as the laboratory's restores spell it: under Mono each spelling
+    /// of a key's path keeps its own copy of the values in the process, and this is the one that sees
+    /// what the restores write.
+    /// </summary>
+    const string gamePath=@"Software\Smartly Dressed Games\Unturned\";
     /// <summary>
     /// An empty UserInfo when getUser fails, so that the laboratory disables its inventory group.
     /// </summary>
@@ -54,9 +59,16 @@ namespace UnturnedItemGenerator
     /// Reads the value, which must split on '_' into exactly count pieces, and returns the fields of
     /// its decrypted last piece, split on ';'.
     /// </summary>
+    static string readValue(string name)
+    {
+      using (RegistryKey key=Registry.CurrentUser.OpenSubKey(gamePath))
+      {
+        return (string)key.GetValue(name);
+      }
+    }
     string[] readFields(string name,int count)
     {
-      string[] pieces=((string)Registry.GetValue(gameKey,name,null)).Split(new char[]{'_'},StringSplitOptions.RemoveEmptyEntries);
+      string[] pieces=readValue(name).Split(new char[]{'_'},StringSplitOptions.RemoveEmptyEntries);
       if (pieces.Length!=count)
       {
         throw new Exception(name+"数据结构损坏");
@@ -106,7 +118,7 @@ namespace UnturnedItemGenerator
     /// </summary>
     public void loadVehicle()
     {
-      string value=(string)Registry.GetValue(gameKey,vehicleKey,null);
+      string value=readValue(vehicleKey);
       vehicleList=new List<Vehicle>();
       foreach (string s in Core.decrypt(value.Substring(value.LastIndexOf('_')+1)).Split(new char[]{';'},StringSplitOptions.RemoveEmptyEntries))
       {
@@ -132,13 +144,16 @@ namespace UnturnedItemGenerator
     /// </summary>
     public void saveVehicle()
     {
-      string value=(string)Registry.GetValue(gameKey,vehicleKey,null);
+      string value=readValue(vehicleKey);
       List<string> vehicles=new List<string>();
       foreach (Vehicle v in vehicleList)
       {
         vehicles.Add(String.Join(":",new object[]{v.health,v.gas,v.x,v.y,v.z,v.Rx,v.Ry,v.Rz,v.R,v.G,v.B,v.name}));
       }
-      Registry.SetValue(gameKey,vehicleKey,value.Substring(0,value.LastIndexOf('_')+1)+Core.encrypt(String.Join(";",vehicles)));
+      using (RegistryKey key=Registry.CurrentUser.OpenSubKey(gamePath,true))
+      {
+        key.SetValue(vehicleKey,value.Substring(0,value.LastIndexOf('_')+1)+Core.encrypt(String.Join(";",vehicles)));
+      }
     }
     void btn_laboratory_Click(object sender,EventArgs e)
     {

@@ -52,7 +52,10 @@ namespace UnturnedItemGenerator.Tests
   }
 
   /// <summary>
-  /// Writes what the game and Steam leave on a player's machine, as the tests need it.
+  /// Writes what the game and Steam leave on a player's machine, as the tests need it. Under Mono each
+  /// spelling of a key's path keeps its own copy of the values in the process: the laboratory's
+  /// backups read the game's key without the trailing backslash, its restores and MainForm with it,
+  /// so the tests write both and read what the program wrote with it.
   /// </summary>
   static class Machine
   {
@@ -61,16 +64,24 @@ namespace UnturnedItemGenerator.Tests
 
     public static void Game(string name,string payload,params string[] leading)
     {
-      Registry.SetValue(@"HKEY_CURRENT_USER\"+GamePath,name,string.Join("_",leading)+"_"+Core.encrypt(payload));
+      foreach (string path in new[]{GamePath,GamePath+"\\"})
+      {
+        using (RegistryKey key=Registry.CurrentUser.CreateSubKey(path))
+        {
+          key.SetValue(name,string.Join("_",leading)+"_"+Core.encrypt(payload));
+        }
+      }
     }
     public static string Value(string name)
     {
-      return (string)Registry.GetValue(@"HKEY_CURRENT_USER\"+GamePath,name,null);
+      using (RegistryKey key=Registry.CurrentUser.OpenSubKey(GamePath+"\\"))
+      {
+        return (string)key.GetValue(name);
+      }
     }
     /// <summary>A player with an inventory, a position and two vehicles.</summary>
     public static void Player()
     {
-      Registry.CurrentUser.DeleteSubKeyTree(GamePath,false);
       Steam(Tuple.Create(ID,"bob","鲍勃","1700000500"));
       Game("inventory_"+ID,"5;5;0;7000:1;-1:0;14000:3","1",ID);
       Game("position","10.5;3.25;-4.75","1","player","position");
@@ -93,6 +104,11 @@ namespace UnturnedItemGenerator.Tests
     public static T Get<T>(object o,string field)
     {
       return (T)o.GetType().GetField(field,BindingFlags.NonPublic|BindingFlags.Instance).GetValue(o);
+    }
+    /// <summary>Runs one of the form's event handlers, as its control would.</summary>
+    public static void Handle(object o,string handler)
+    {
+      o.GetType().GetMethod(handler,BindingFlags.NonPublic|BindingFlags.Instance).Invoke(o,new object[]{null,EventArgs.Empty});
     }
   }
 }
