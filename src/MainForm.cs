@@ -205,14 +205,14 @@ namespace UnturnedItemGenerator
       this.txt_inventory.ReadOnly=true;
       this.txt_inventory.ScrollBars=System.Windows.Forms.ScrollBars.Vertical;
       this.txt_inventory.Size=new System.Drawing.Size(300,235);
-      this.txt_inventory.TabIndex=2;
+      this.txt_inventory.TabIndex=3;
       // 
       // btn_laboratory
       // 
       this.btn_laboratory.Location=new System.Drawing.Point(12,297);
       this.btn_laboratory.Name="btn_laboratory";
       this.btn_laboratory.Size=new System.Drawing.Size(300,23);
-      this.btn_laboratory.TabIndex=3;
+      this.btn_laboratory.TabIndex=2;
       this.btn_laboratory.Text="UCM实验室";
       this.btn_laboratory.UseVisualStyleBackColor=true;
       this.btn_laboratory.Click+=new System.EventHandler(this.btn_laboratory_Click);
