@@ -55,10 +55,6 @@ namespace UnturnedItemGenerator
       }
       lbl_user.Text="当前用户: "+currentUser.personaName;
     }
-    /// <summary>
-    /// Reads the value, which must split on '_' into exactly count pieces, and returns the fields of
-    /// its decrypted last piece, split on ';'.
-    /// </summary>
     static string readValue(string name)
     {
       using (RegistryKey key=Registry.CurrentUser.OpenSubKey(gamePath))
@@ -66,7 +62,11 @@ namespace UnturnedItemGenerator
         return (string)key.GetValue(name);
       }
     }
-    string[] readFields(string name,int count)
+    /// <summary>
+    /// Reads the value, which must split on '_' into exactly count pieces, and returns the fields of
+    /// its decrypted last piece, split on ';'.
+    /// </summary>
+    static string[] readFields(string name,int count)
     {
       string[] pieces=readValue(name).Split(new char[]{'_'},StringSplitOptions.RemoveEmptyEntries);
       if (pieces.Length!=count)
