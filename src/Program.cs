@@ -1,6 +1,7 @@
 /*
  * Entry point that starts only when the game is installed and not running, shows a usage notice,
  * and then runs MainForm. Item and Vehicle are plain data holders that the forms share.
+ * Backpack, UserInfo and Vector3 are too.
  */
 using System;
 using System.Windows.Forms;
