@@ -31,7 +31,7 @@ namespace UnturnedItemGenerator.Tests
       timer.Tick+=(s,e) => {
         foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
         {
-          if (f.GetType()==text.DeclaringType)
+          if (f.GetType()==text.DeclaringType&&f.DialogResult==DialogResult.None)
           {
             shown.Add(f.Text+"|"+text.GetValue(f));
             f.DialogResult=(MessageBoxButtons)buttons.GetValue(f)==MessageBoxButtons.YesNo?answer:DialogResult.OK;
