@@ -48,9 +48,9 @@ namespace UnturnedItemGenerator
         public static bool isUnturnedInstalled()
         {
             // OpenSubKey returns null when the key is missing, which is the only thing tested; the
-            // returned key object is never read.
-            Microsoft.Win32.RegistryKey a = Registry.CurrentUser.OpenSubKey("Software\\Smartly Dressed Games\\Unturned");
-            return a != null;
+            // returned key object is never read, and is closed when the check returns.
+            using (Microsoft.Win32.RegistryKey a = Registry.CurrentUser.OpenSubKey("Software\\Smartly Dressed Games\\Unturned"))
+                return a != null;
         }
         /// <summary>
         /// Scans every process visible to the current user and stops at the first one whose name
