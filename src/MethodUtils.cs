@@ -36,8 +36,7 @@ namespace UnturnedItemGenerator
             // default, also null here, when the value name is absent. Either way the caller gets
             // null rather than an exception. The cast expects a string value; a value of another
             // registry type would make the cast throw.
-            string result = (string)Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\Valve\\Steam", "InstallPath", null);
-            return result;
+            return (string)Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\Valve\\Steam", "InstallPath", null);
         }
 
         /// <summary>
@@ -49,8 +48,8 @@ namespace UnturnedItemGenerator
         {
             // OpenSubKey returns null when the key is missing, which is the only thing tested; the
             // returned key object is never read, and is closed when the check returns.
-            using (Microsoft.Win32.RegistryKey a = Registry.CurrentUser.OpenSubKey("Software\\Smartly Dressed Games\\Unturned"))
-                return a != null;
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\Smartly Dressed Games\\Unturned"))
+                return key != null;
         }
         /// <summary>
         /// Scans every process visible to the current user and stops at the first one whose name
@@ -61,8 +60,7 @@ namespace UnturnedItemGenerator
         {
             // GetProcesses takes a snapshot of the process list at the moment of the call, so a
             // game started a moment later is not seen until the next call.
-            Process[] processes = Process.GetProcesses();
-            foreach (Process process in processes)
+            foreach (Process process in Process.GetProcesses())
             {
                 // ProcessName omits the file extension, and the equality test is ordinal and
                 // case-sensitive, so only a process named exactly with this spelling and casing
