@@ -180,23 +180,22 @@ namespace UnturnedItemGenerator
           // Decrypted fields are separated by semicolons: 0 and 1 are width and height, 2 is
           // skipped, and each field from 3 on is ID:count. For example, "5;4;x;12:3;-1:0" shows a
           // 5×4 header and 3× the name of item 12, while the -1 entry is parsed but not listed.
-          string[] temp2=file.Split(new char[]{';'},StringSplitOptions.RemoveEmptyEntries);
-          txt_inventory.Text+=temp2[0]+"×"+temp2[1]+"格背包\r\n";
+          string[] fields=file.Split(new char[]{';'},StringSplitOptions.RemoveEmptyEntries);
+          txt_inventory.Text+=fields[0]+"×"+fields[1]+"格背包\r\n";
           // If the text cannot be converted to a number, an exception is thrown and the previous
           // grid size is kept.
-          backpackX=Convert.ToInt32(temp2[0]);
-          backpackY=Convert.ToInt32(temp2[1]);
-          for (int i=3;i<temp2.Length;i++)
+          backpackX=Convert.ToInt32(fields[0]);
+          backpackY=Convert.ToInt32(fields[1]);
+          for (int i=3;i<fields.Length;i++)
           {
-            string t=temp2[i];
-            Item temp3=new Item();
-            string[] i3=t.Split(new char[]{':'},StringSplitOptions.RemoveEmptyEntries);
-            temp3.ID=Convert.ToInt32(i3[0]);
-            temp3.name=MethodUtils.getItem(temp3.ID);
-            temp3.count=Convert.ToInt32(i3[1]);
-            if (temp3.ID>=0)
+            Item item=new Item();
+            string[] pair=fields[i].Split(new char[]{':'},StringSplitOptions.RemoveEmptyEntries);
+            item.ID=Convert.ToInt32(pair[0]);
+            item.name=MethodUtils.getItem(item.ID);
+            item.count=Convert.ToInt32(pair[1]);
+            if (item.ID>=0)
             {              
-              txt_inventory.Text+=temp3.count+"×"+temp3.name+"\r\n";
+              txt_inventory.Text+=item.count+"×"+item.name+"\r\n";
             }
           }
         }
@@ -250,8 +249,7 @@ namespace UnturnedItemGenerator
       if (cb_spawnVehicle.Text!="")
       {
         Vehicle newVehicle=new Vehicle();
-        string name=getVehicleName(cb_spawnVehicle.Text);
-        newVehicle.name=name;
+        newVehicle.name=getVehicleName(cb_spawnVehicle.Text);
         // The player's y goes into the vehicle's z, and the height is fixed at 150, which the
         // success message describes as the car falling from the sky.
         newVehicle.x=mainForm.playerPosition.x;
@@ -390,10 +388,10 @@ namespace UnturnedItemGenerator
             return;
           }
           file=Core.decrypt(pieces[3]);
-          string[] temp2=file.Split(new char[]{';'},StringSplitOptions.RemoveEmptyEntries);
+          string[] fields=file.Split(new char[]{';'},StringSplitOptions.RemoveEmptyEntries);
           // Fields 0, 2 and 1 are passed in that order, each parsed as a double and truncated
           // toward zero, so "10.7;3.2;-4.9" gives 10, -4, 3.
-          tempPosition=new Vector3((int)Convert.ToDouble(temp2[0]),(int)Convert.ToDouble(temp2[2]),(int)Convert.ToDouble(temp2[1]));
+          tempPosition=new Vector3((int)Convert.ToDouble(fields[0]),(int)Convert.ToDouble(fields[2]),(int)Convert.ToDouble(fields[1]));
         }
         catch (Exception ex)
         {
